@@ -1,0 +1,10 @@
+namespace GalbeLor.Entegrasyon.Model.Enums
+{
+    public enum EEntegrasyonBirimEslestirmeTip
+    {
+        BirimEslestirme=1,
+
+        UrunVeBirimEslestirme
+
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using GalbeLor.Entegrasyon.Model.Enums;
+using GalbeLor.Logistic.Model;
+
+namespace GalbeLor.Entegrasyon.Model.Model
+{
+    /// <summary>
+    /// Purchase waybill header with the transfer state, codes and its lines.
+    /// </summary>
+    public class PanoramaAlisIrsaliyeMaster : AlisIrsaliyeMaster
+    {
+        public EAktarimDurum SistemAktarimDurum { get; set; }
+        public string StKod { get; set; }
+        public string KullaniciToken { get; set; }
+        public string UrunAdi { get; set; }
+        public string MusteriAdi { get; set; }
+        public int? BelgeKod { get; set; }
+        public string MusteriKod { get; set; }
+        public string DepoKod { get; set; }
+        /// <summary>
+        /// Series number used on the outside side for this purchase waybill.
+        /// </summary>
+        public string EntegreSeriNo { get; set; }
+        public string DepoLngKod { get; set; }
+        public string DepoAd { get; set; }
+        public string SoforAd { get; set; }
+        public string Plaka { get; set; }
+        public string AdSoyad { get; set; }
+        /// <summary>
+        /// Null until assigned, so check it before looping over the lines.
+        /// </summary>
+        public List<PanoramaAlisIrsaliyeMasterDetay> detay { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using GalbeLor.Entegrasyon.Model.Enums;
+using GalbeLor.Logistic.Model;
+
+namespace GalbeLor.Entegrasyon.Model.Model
+{
+    /// <summary>
+    /// Sales waybill header with the transfer state, driver, codes and its lines.
+    /// </summary>
+    public class PanoramaSatisIrsaliyeMaster : SatisIrsaliyeMaster
+    {
+        public EAktarimDurum SistemAktarimDurum { get; set; }
+        public string StKod { get; set; }
+        public long SoforId { get; set; }
+        public string KullaniciToken { get; set; }
+        public string UrunAdi { get; set; }
+        public string MusteriAdi { get; set; }
+        public int? BelgeKod { get; set; }
+        /// <summary>
+        /// Holds more detail on the integration source of this waybill.
+        /// </summary>
+        public string EntegreKaynakDetay { get; set; }
+
+        public string MusteriKod { get; set; }
+        public string DepoKod { get; set; }
+        public string EntegreSeriNo { get; set; }
+        public string DepoLngKod { get; set; }
+        public string DepoAd { get; set; }
+        public string SoforAd { get; set; }
+        public string Plaka { get; set; }
+        public string AdSoyad { get; set; }
+        /// <summary>
+        /// Null until assigned, so check it before looping over the lines.
+        /// </summary>
+        public List<PanoramaSatisIrsaliyeMasterDetay> detay { get; set; }
+    }
+}
