@@ -1,5 +1,5 @@
 using System;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.Entegrasyon.Model.Model
 {

@@ -1,0 +1,8 @@
+using Telvenor.Model.General;
+
+namespace GalbeLor.Customer.Model
+{
+    public class CustomerMaster : ModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Telvenor.Model.General;
+
+namespace GalbeLor.Finance.Model
+{
+    public class FinanceTahsilat : ModelBase
+    {
+    }
+}

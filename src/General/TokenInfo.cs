@@ -1,0 +1,7 @@
+namespace Telvenor.Model.General
+{
+    public class TokenInfo
+    {
+        public string? Token { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Telvenor.Model.General;
+
+namespace GalbeLor.Logistic.Model
+{
+    public class AlisIrsaliyeMasterDetay : ModelBase
+    {
+    }
+}

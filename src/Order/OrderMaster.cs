@@ -1,0 +1,8 @@
+using Telvenor.Model.General;
+
+namespace GalbeLor.Order
+{
+    public class OrderMaster : ModelBase
+    {
+    }
+}
